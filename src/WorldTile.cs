@@ -1,0 +1,5 @@
+public class WorldTile
+{
+    public MapChunk chunk;
+    public TileType Type;
+}

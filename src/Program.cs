@@ -8,7 +8,7 @@ public static class Program
     {
         if (pArgs.Length == 0 || pArgs[0].Length == 0)
         {
-            Console.WriteLine("usage: dotnet run -- CHUNK [NEIGHBOUR...] (a tile a character, f: flowers)");
+            Console.WriteLine("usage: dotnet run -- CHUNK [NEIGHBOUR...] (a character a tile, f: flowers)");
             return;
         }
         TileType tFlowers = new TileType { flowers = true };
